@@ -1,0 +1,33 @@
+namespace BelreNo.wsFedexRate {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v24")]
+    public class CustomerImageUsage {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public CustomerImageUsageType Type {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TypeSpecified {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ImageId Id {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IdSpecified {
+            get;
+            set;
+        }
+    }
+}

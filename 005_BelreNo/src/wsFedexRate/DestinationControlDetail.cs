@@ -1,0 +1,27 @@
+namespace BelreNo.wsFedexRate {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v24")]
+    public class DestinationControlDetail {
+        
+        [System.Xml.Serialization.XmlElementAttribute("StatementTypes", Order=0)]
+        public DestinationControlStatementType[] StatementTypes {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string DestinationCountries {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string EndUser {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace BelreNo.wsFedexRate {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v24")]
+    public class EdtExciseCondition {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string Category {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string Value {
+            get;
+            set;
+        }
+    }
+}

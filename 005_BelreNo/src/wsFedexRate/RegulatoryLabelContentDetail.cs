@@ -1,0 +1,27 @@
+namespace BelreNo.wsFedexRate {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v24")]
+    public class RegulatoryLabelContentDetail {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public RegulatoryLabelType Type {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TypeSpecified {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("GenerationOptions", Order=1)]
+        public CustomerSpecifiedLabelGenerationOptionType[] GenerationOptions {
+            get;
+            set;
+        }
+    }
+}
