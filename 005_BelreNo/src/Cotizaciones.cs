@@ -72,7 +72,7 @@ namespace BelreNo
             // Initializes the Service and sets the url to either production or test server
             var service = new wsFedexRate.RateService();
 
-            service.Url = useProductionKey ? "https://ws.fedex.com/web-services/rate" : "https://wsbeta.fedex.com/web-services/rate";
+            service.Url = useProductionKey ? Config.appSetting.Get("fedex_url_rate") : "https://wsbeta.fedex.com/web-services/rate";
 
             if(data_fedex.RequestedShipment.TotalInsuredValue != null)
                 request.RequestedShipment.TotalInsuredValue = data_fedex.RequestedShipment.TotalInsuredValue;
@@ -234,7 +234,7 @@ namespace BelreNo
             // Initializes the service and sets the url to production or test server
             var service = new ShipService();
 
-            service.Url = useProductionKey ? "https://ws.fedex.com/web-services/ship" :
+            service.Url = useProductionKey ? Config.appSetting.Get("fedex_url_ship") :
                                         "https://wsbeta.fedex.com/web-services/ship";
 
             var reply = service.processShipment(request);
@@ -293,7 +293,7 @@ namespace BelreNo
 
             Random valor_aleatorio = new Random();
             var param = new {
-                url        = "http://services.example:3013/serverless/cartaporte_create.php",
+                url        = Config.appSetting.Get("cartaporte_url"),
                 pro        = ambiente,
                 emisor_rfc = emisor_rfc,
                 origen     = es_origen,
@@ -332,7 +332,7 @@ namespace BelreNo
 
                 using (HttpClient cliente = new HttpClient())
                 {
-                    cliente.BaseAddress = new Uri("https://api.srenvios.mx/");
+                    cliente.BaseAddress = new Uri(Config.appSetting.Get("srenvios_url"));
                     cliente.DefaultRequestHeaders.Add("Authorization","Bearer " + Config.appSetting.Get("srenvios_token"));
                     //// solo definimos el content type cuando estamos haciendo CREATE/UPDATE (no en GET/READ)
                     /////(POST Y PUT)
@@ -347,7 +347,7 @@ namespace BelreNo
         {
                 using (HttpClient cliente = new HttpClient())
                 {
-                    cliente.BaseAddress = new Uri("https://api.srenvios.mx/");
+                    cliente.BaseAddress = new Uri(Config.appSetting.Get("srenvios_url"));
                     cliente.DefaultRequestHeaders.Add("Authorization","Bearer " + Config.appSetting.Get("srenvios_token"));
                     //// solo definimos el content type cuando estamos haciendo CREATE/UPDATE (no en GET/READ)
                     /////(POST Y PUT)
@@ -393,6 +393,7 @@ namespace BelreNo
             }
             catch(Exception e)
             {
+                e = e.GetBaseException();
                 if(e.Message.StartsWith("Nodo no encontrado"))
                 {
                     var getValues  = e.Message.Replace(":", "");
@@ -422,7 +423,7 @@ namespace BelreNo
                 sql = @"INSERT INTO sale_order_tracking_number (sale_order_id, tracking_number, tracking_base64, creation_datetime) VALUES (@so, @tracking_number, @tracking_base64, NOW());";
             }
 
-            using (var conn2 = new MySqlConnection("Server=203.0.113.10;User ID=<db_user>;Password=<db_password>;database=ew_pro; port=3306"))
+            using (var conn2 = new MySqlConnection(clsMetodosExtensiones.getConnectionString))
             using (var cmd2 = new MySqlCommand(sql, conn2))
             {
                 conn2.Open();
@@ -440,7 +441,7 @@ namespace BelreNo
 
             sql = @"UPDATE merchant_order_header SET shipping_label_normalized=1, shipping_label_update=NOW(), updated_datetime=NOW() WHERE sale_order_id=@so;";
 
-            using (var conn2 = new MySqlConnection("Server=203.0.113.10;User ID=<db_user>;Password=<db_password>;database=ew_pro; port=3306"))
+            using (var conn2 = new MySqlConnection(clsMetodosExtensiones.getConnectionString))
             using (var cmd2 = new MySqlCommand(sql, conn2))
             {
                 conn2.Open();
@@ -456,7 +457,7 @@ namespace BelreNo
             sql = @"UPDATE sale_order_header SET shipping_tracking_number = @tracking_number, shipping_label_status = 200, allows_label_printing = @guias,
             shipping_method = 'E' WHERE sale_order_id = @sale_order_id AND allows_label_printing = 1 AND shipping_label_status <> 200";
 
-            using (var conn2 = new MySqlConnection("Server=203.0.113.10;User ID=<db_user>;Password=<db_password>;database=ew_pro; port=3306"))
+            using (var conn2 = new MySqlConnection(clsMetodosExtensiones.getConnectionString))
             using (var cmd2 = new MySqlCommand(sql, conn2))
             {
                 conn2.Open();
@@ -472,7 +473,7 @@ namespace BelreNo
         {
             string sql = @"UPDATE merchant_order_header SET "+set+" WHERE "+ where;
 
-            using (var conn2 = new MySqlConnection("Server=203.0.113.10;User ID=<db_user>;Password=<db_password>;database=ew_pro; port=3306"))
+            using (var conn2 = new MySqlConnection(clsMetodosExtensiones.getConnectionString))
             using (var cmd2 = new MySqlCommand(sql, conn2))
             {
                 conn2.Open();

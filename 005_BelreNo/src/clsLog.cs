@@ -98,5 +98,15 @@ namespace BelreNo
             public DataRespuestaEnviaIEnvios data { get; set; }
 
             public string mensaje { get; set; }
+
+        public clsRespuestaEnviaIEnvios() { }
+
+        public clsRespuestaEnviaIEnvios(clsRespuestaEnviaIEnvios respuesta)
+        {
+            error = respuesta.error;
+            resultado = respuesta.resultado;
+            data = respuesta.data;
+            mensaje = respuesta.mensaje;
+        }
         }
 }

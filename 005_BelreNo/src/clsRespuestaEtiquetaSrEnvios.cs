@@ -41,6 +41,8 @@ namespace BelreNo
         public string type { get; set; }
 
         public AttributesRespuestaEtiquetaSrEnvios attributes { get; set; }
+
+        public string label { get; set; }
     }
 
     public class Payload

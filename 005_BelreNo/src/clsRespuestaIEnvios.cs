@@ -37,5 +37,12 @@ namespace BelreNo
         public class clsRespuestaIEnvios
     {
         public List<Cotizacion> cotizacion { get; set; }
+
+        public clsRespuestaIEnvios() { }
+
+        public clsRespuestaIEnvios(clsRespuestaIEnvios respuesta)
+        {
+            cotizacion = respuesta.cotizacion;
+        }
     }
 }

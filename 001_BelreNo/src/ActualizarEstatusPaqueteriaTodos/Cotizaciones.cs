@@ -84,7 +84,7 @@ namespace ActualizarEstatusPaqueteriaTodos
 
             // asignacion de credenciales de acceso, operaciones
             clsLog log = new clsLog();
-            TrackPortTypeClient cliente = new TrackPortTypeClient(new BasicHttpsBinding(BasicHttpsSecurityMode.Transport), new EndpointAddress("https://ws.fedex.com:443/web-services/track"));
+            TrackPortTypeClient cliente = new TrackPortTypeClient(new BasicHttpsBinding(BasicHttpsSecurityMode.Transport), new EndpointAddress(ConfigurationManager.AppSettings["UrlFedexTrack"]));
             TrackRequest objPeticion = new TrackRequest();
 
             objPeticion.ClientDetail = new ClientDetail
@@ -165,7 +165,7 @@ namespace ActualizarEstatusPaqueteriaTodos
 
             // asignacion de credenciales de acceso, operaciones
             clsLog log = new clsLog();
-            ServiceSoapClient cliente = new ServiceSoapClient(new BasicHttpsBinding(BasicHttpsSecurityMode.Transport), new EndpointAddress("https://tracking.estafeta.com/Service.asmx"));
+            ServiceSoapClient cliente = new ServiceSoapClient(new BasicHttpsBinding(BasicHttpsSecurityMode.Transport), new EndpointAddress(ConfigurationManager.AppSettings["UrlEstafetaTracking"]));
 
             SearchType obBusqueda = new SearchType
             {
@@ -251,7 +251,7 @@ namespace ActualizarEstatusPaqueteriaTodos
             oidClienteWebService = objcon.TraeDataTable("SELECT value FROM m_configuration WHERE name='RedPack_Cliente'", new MySqlConnector.MySqlParameter[] { }, System.Data.CommandType.Text).Rows[0][0].ToString();
 
 
-            RedpackWSPortTypeClient cliente = new RedpackWSPortTypeClient(new BasicHttpsBinding(BasicHttpsSecurityMode.Transport), new EndpointAddress("https://ws.redpack.com.mx/RedpackAPI_WS/services/RedpackWS.RedpackWSHttpsSoap11Endpoint"));
+            RedpackWSPortTypeClient cliente = new RedpackWSPortTypeClient(new BasicHttpsBinding(BasicHttpsSecurityMode.Transport), new EndpointAddress(ConfigurationManager.AppSettings["UrlRedPack"]));
 
             List<Guia> guias = new List<Guia>();
 
@@ -343,7 +343,7 @@ namespace ActualizarEstatusPaqueteriaTodos
             string content = string.Empty;
             try
             {
-                var client = new RestClient("https://elektra.mysellercenter.com/sellercenter/api/v1/orders/" + pedido + "/invoice/inv-" + pedido + "-0/tracking");
+                var client = new RestClient(ConfigurationManager.AppSettings["UrlElektra"] + pedido + "/invoice/inv-" + pedido + "-0/tracking");
                 var request = new RestRequest("", Method.PUT);
                 request.AddHeader("Authorization", "Bearer " + Token);
                 IRestResponse jsonResponse = client.Execute(request);
@@ -385,7 +385,7 @@ namespace ActualizarEstatusPaqueteriaTodos
             // Obtiene primer folio disponible
             numeroGuia = objcon.TraeDataTable("SELECT folio FROM sale_order_folio WHERE estatus=1 AND carrier_id=6;", new MySqlConnector.MySqlParameter[] { }, System.Data.CommandType.Text).Rows[0][0].ToString();
 
-            RedpackWSPortTypeClient cliente = new RedpackWSPortTypeClient(new BasicHttpsBinding(BasicHttpsSecurityMode.Transport), new EndpointAddress("https://ws.redpack.com.mx/RedpackAPI_WS/services/RedpackWS.RedpackWSHttpsSoap11Endpoint"));
+            RedpackWSPortTypeClient cliente = new RedpackWSPortTypeClient(new BasicHttpsBinding(BasicHttpsSecurityMode.Transport), new EndpointAddress(ConfigurationManager.AppSettings["UrlRedPack"]));
 
             guia.moneda = oidClienteWebService;
             guia.numeroDeGuia = numeroGuia;
@@ -418,7 +418,7 @@ namespace ActualizarEstatusPaqueteriaTodos
             // Obtiene primer folio disponible
             numeroGuia = objcon.TraeDataTable("SELECT folio FROM sale_order_folio WHERE estatus=1 AND carrier_id=6;", new MySqlConnector.MySqlParameter[] { }, System.Data.CommandType.Text).Rows[0][0].ToString();
 
-            RedpackWSPortTypeClient cliente = new RedpackWSPortTypeClient(new BasicHttpsBinding(BasicHttpsSecurityMode.Transport), new EndpointAddress("https://ws.redpack.com.mx/RedpackAPI_WS/services/RedpackWS.RedpackWSHttpsSoap11Endpoint"));
+            RedpackWSPortTypeClient cliente = new RedpackWSPortTypeClient(new BasicHttpsBinding(BasicHttpsSecurityMode.Transport), new EndpointAddress(ConfigurationManager.AppSettings["UrlRedPack"]));
 
             guia.numeroDeGuia = numeroGuia;
 

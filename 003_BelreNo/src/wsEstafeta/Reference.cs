@@ -273,7 +273,7 @@ namespace BelreNo.wsEstafeta
     
     [System.CodeDom.Compiler.GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class EstafetaLabelClient : System.ServiceModel.ClientBase<EstafetaLabel>, EstafetaLabel
+    public partial class EstafetaLabelClient : System.ServiceModel.ClientBase<EstafetaLabel>, EstafetaLabel
     {
         
         public System.Threading.Tasks.Task<EstafetaLabelResponse> createLabelAsync(EstafetaLabelRequest in0)

@@ -1,7 +1,7 @@
 namespace BelreNo.wsFedexShip {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class ShipPortTypeClient : System.ServiceModel.ClientBase<ShipPortType>, ShipPortType {
+    public partial class ShipPortTypeClient : System.ServiceModel.ClientBase<ShipPortType>, ShipPortType {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<processTagResponse> ShipPortType.processTagAsync(processTagRequest1 request) {
             return base.Channel.processTagAsync(request);

@@ -15,7 +15,7 @@ namespace ActualizarEstatusPaqueteriaTodos
         public string Login()
         {
             try{
-                var httpWebRequest = (HttpWebRequest)WebRequest.Create("https://api.mercadolibre.com/oauth/token");
+                var httpWebRequest = (HttpWebRequest)WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["UrlMercadoLibre"] + "oauth/token");
                 httpWebRequest.ContentType = "application/json";
                 httpWebRequest.Method = "POST";
                 var data = @" { ""grant_type"" : ""client_credentials"", 
@@ -59,7 +59,7 @@ namespace ActualizarEstatusPaqueteriaTodos
                 // Sets TLS 1.2 process-wide before each request; it affects every connection made
                 // after it.
                 System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-                var httpWebRequest = (HttpWebRequest)WebRequest.Create("https://api.mercadolibre.com/orders/" + pedido.Trim());
+                var httpWebRequest = (HttpWebRequest)WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["UrlMercadoLibre"] + "orders/" + pedido.Trim());
                 httpWebRequest.ContentType = "application/json";
                 httpWebRequest.Headers[HttpRequestHeader.Authorization] = Token;
                 httpWebRequest.Method = "GET";
@@ -98,7 +98,7 @@ namespace ActualizarEstatusPaqueteriaTodos
             {
                 var result = "";
                 System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-                var httpWebRequest = (HttpWebRequest)WebRequest.Create("https://api.mercadolibre.com/orders/" + pedido.Trim());
+                var httpWebRequest = (HttpWebRequest)WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["UrlMercadoLibre"] + "orders/" + pedido.Trim());
                 httpWebRequest.ContentType = "application/json";
                 httpWebRequest.Headers[HttpRequestHeader.Authorization] = Token;
                 httpWebRequest.Method = "GET";
@@ -134,7 +134,7 @@ namespace ActualizarEstatusPaqueteriaTodos
             {
                 var result = "";
                 System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-                var httpWebRequest = (HttpWebRequest)WebRequest.Create("https://api.mercadolibre.com/shipments/" + id);
+                var httpWebRequest = (HttpWebRequest)WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["UrlMercadoLibre"] + "shipments/" + id);
                 httpWebRequest.ContentType = "application/json";
                 httpWebRequest.Headers[HttpRequestHeader.Authorization] = Token;
                 httpWebRequest.Method = "GET";

@@ -3,10 +3,14 @@ using System.Xml.Serialization;
 
 namespace BelreNo.wsRedPack
 {
+#if false
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+#endif
     [System.SerializableAttribute()]
+#if false
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://ws.redpack.com")]
+#endif
     public partial class Guia
     {
 
@@ -76,6 +80,7 @@ namespace BelreNo.wsRedPack
 
         private string transaccionField;
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=25)]
         public string claveRastreo
         {
             get
@@ -88,6 +93,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=26)]
         public string claveServicio
         {
             get
@@ -100,6 +106,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=27)]
         public string codigoAseguraIgualado
         {
             get
@@ -112,6 +119,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=28)]
         public string codigoSituacionActual
         {
             get
@@ -124,6 +132,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=29)]
         public string codigoSituacionActualPendiente
         {
             get
@@ -136,6 +145,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=30)]
         public string colorPaquete
         {
             get
@@ -148,6 +158,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=31)]
         public string comentariosGenerales
         {
             get
@@ -160,6 +171,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=32)]
         public string cuentaEstandar
         {
             get
@@ -172,6 +184,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=33)]
         public string descripcionContenido
         {
             get
@@ -184,6 +197,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=34)]
         public string descripcionServicio
         {
             get
@@ -196,6 +210,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=35)]
         public string estadoDestino
         {
             get
@@ -208,6 +223,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=36)]
         public string estadoOrigen
         {
             get
@@ -220,6 +236,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=37)]
         public string fechaEntrega
         {
             get
@@ -232,6 +249,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=38)]
         public string fechaInduccion
         {
             get
@@ -244,6 +262,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=39)]
         public string fechaInduccionCaducidad
         {
             get
@@ -256,6 +275,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=40)]
         public string horaRegistro
         {
             get
@@ -268,6 +288,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=41)]
         public string idCuentaCLIE
         {
             get
@@ -280,6 +301,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=42)]
         public string idCuentaCLIR
         {
             get
@@ -292,6 +314,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=43)]
         public string idCuentaRB
         {
             get
@@ -304,6 +327,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=44)]
         public string idEstatusEnvio
         {
             get
@@ -316,6 +340,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=45)]
         public string idEstatusEnvioPendiente
         {
             get
@@ -328,6 +353,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=46)]
         public string idMedida
         {
             get
@@ -340,6 +366,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=47)]
         public double kgCalculados
         {
             get
@@ -352,6 +379,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=48)]
         public bool kilosForzados
         {
             get
@@ -364,6 +392,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=49)]
         public int keyServicio
         {
             get
@@ -376,6 +405,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=50)]
         public string municipioDestino
         {
             get
@@ -388,6 +418,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=51)]
         public string municipioOrigen
         {
             get
@@ -400,6 +431,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=52)]
         public double piezas
         {
             get
@@ -412,6 +444,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=53)]
         public int reporte
         {
             get
@@ -424,6 +457,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=54)]
         public string sucursalInduccion
         {
             get
@@ -436,6 +470,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=55)]
         public string sucursalOriginal
         {
             get
@@ -448,6 +483,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=56)]
         public string tipoCuenta
         {
             get
@@ -460,6 +496,7 @@ namespace BelreNo.wsRedPack
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=57)]
         public string transaccion
         {
             get

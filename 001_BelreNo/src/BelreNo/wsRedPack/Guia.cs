@@ -5,7 +5,7 @@ namespace BelreNo.wsRedPack {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://vo.redpack.com/xsd")]
-    public class Guia {
+    public partial class Guia {
         
         private IdDesc[] auxiliarField;
         

@@ -3,7 +3,7 @@ namespace BelreNo.wsFedexTrack {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
-    public class TrackPortTypeClient : System.ServiceModel.ClientBase<TrackPortType>, TrackPortType {
+    public partial class TrackPortTypeClient : System.ServiceModel.ClientBase<TrackPortType>, TrackPortType {
         
         public enum EndpointConfiguration {
             

@@ -1,0 +1,6 @@
+namespace BelreNo
+{
+    public class Ventas
+    {
+    }
+}

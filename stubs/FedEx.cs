@@ -1,0 +1,6 @@
+static class FedEx
+{
+    public static void Map(WebApplication app)
+    {
+    }
+}

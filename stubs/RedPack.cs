@@ -1,0 +1,6 @@
+static class RedPack
+{
+    public static void Map(WebApplication app)
+    {
+    }
+}
