@@ -259,6 +259,9 @@ namespace BelreNo
                 UpdSOH(so, tracking_number, 255);
 
                 Console.WriteLine("LOGS: UpdSOH");
+
+                File.WriteAllText(Config.appSetting.Get("fedex_path_json") + tracking_number, JsonConvert.SerializeObject(reply));
+                File.WriteAllText(Config.appSetting.Get("fedex_path_img") + tracking_number, Convert.ToBase64String(reply.CompletedShipmentDetail.CompletedPackageDetails[0].Label.Parts[0].Image));
                 
                 CreaCartaPorte(null, null, null, so, reference, tracking_number);
 
@@ -386,6 +389,9 @@ namespace BelreNo
                 ShippingLabelInfo_addlog(so, tracking_number, "Estafeta_Especial", "EXPRESSPACK", 0.00, "MX", 0, "");
                 
                 UpdSOH(so, tracking_number, 255);
+
+                File.WriteAllText(Config.appSetting.Get("fedex_path_json") + tracking_number, JsonConvert.SerializeObject(ret));
+                File.WriteAllText(Config.appSetting.Get("fedex_path_img") + tracking_number, base64);
                 
                 CreaCartaPorte(null, null, null, so, reference, tracking_number);
 
