@@ -56,6 +56,7 @@ static class RedPack
         if (offered.Count == 0) return Fail(400, $"tipoServicio.id {svc} no válido (1 EXPRESS, 2 ECOEXPRESS)");
         g.Remove("token");
         g["kgCalculados"] = kg;
+        g["piezas"] = paquetes.Count;
         g["cotizaciones"] = new JsonArray(offered.Select(s =>
         {
             decimal price = Math.Round(LabelKit.Rate(kg, from ?? to, to) * s.Factor, 2), basic = Math.Round(95m * s.Factor, 2);

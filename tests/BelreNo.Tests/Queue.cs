@@ -1,6 +1,8 @@
 using System.Data;
 using System.Diagnostics;
+using System.Text.RegularExpressions;
 using MySqlConnector;
+using Newtonsoft.Json.Linq;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -28,9 +30,20 @@ namespace BelreNo.Tests
             var info = new ProcessStartInfo("dotnet", "BelreNo.dll") { WorkingDirectory = AppContext.BaseDirectory, RedirectStandardOutput = true, RedirectStandardError = true };
             using var p = Process.Start(info);
             var err = p.StandardError.ReadToEndAsync();
-            string output = p.StandardOutput.ReadToEnd() + err.Result;
+            string output = p.StandardOutput.ReadToEnd();
             p.WaitForExit();
-            return output;
+            return err.Result + output;
+        }
+
+        /// <summary>The reply that the program printed last, as JSON.</summary>
+        public static JToken Reply(string output) => JToken.Parse(output.Trim().Split('\n').Last());
+
+        /// <summary>Runs the program with one setting of App.config changed.</summary>
+        public static string StartWith(string key, string value)
+        {
+            string path = Path.Combine(AppContext.BaseDirectory, "BelreNo.dll.config"), config = File.ReadAllText(path);
+            File.WriteAllText(path, Regex.Replace(config, "key=\"" + key + "\" value=\"[^\"]*\"", "key=\"" + key + "\" value=\"" + value + "\""));
+            try { return Start(); } finally { File.WriteAllText(path, config); }
         }
 
         public static void Exec(string sql, params object[] values) => Query(sql, values);
@@ -47,6 +60,9 @@ namespace BelreNo.Tests
         }
 
         public static string Get(string path) => Stubs.GetStringAsync(path).Result;
+
+        public static JToken Post(string path, string json) =>
+            JToken.Parse(Stubs.PostAsync(path, new StringContent(json, System.Text.Encoding.UTF8, "application/json")).Result.Content.ReadAsStringAsync().Result);
 
         public static string NewSo() => "SO" + Guid.NewGuid().ToString("N").Substring(0, 10);
     }
