@@ -1,5 +1,5 @@
 // Stand-in for the Carta Porte (bill of lading) stamping service: takes the form the program posts and issues a UUID.
-// GET /cartaporte/{folio} reads back what was recorded, so a test can check it.
+// GET /cartaporte reads back what was recorded, so a test can check it.
 using System.Collections.Concurrent;
 using System.Globalization;
 using System.Text;
@@ -31,6 +31,6 @@ static class CartaPorte
             };
             return Results.Json(new { error = false, folio, uuid, status = "timbrado" });
         });
-        app.MapGet("/cartaporte/{folio}", (string folio) => records.TryGetValue(folio, out var r) ? Results.Json(r) : LabelKit.Error(404, $"folio {folio} not found"));
+        app.MapGet("/cartaporte", () => Results.Json(records.Values));
     }
 }
