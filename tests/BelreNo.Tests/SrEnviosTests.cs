@@ -27,7 +27,7 @@ namespace BelreNo.Tests
         public void LabelIsWrittenAsPdf()
         {
             string pdf = Path.Combine(AppContext.BaseDirectory, "C:/Users/usuario/Documents/cotiza_envio/ELabel.pdf");
-            File.Delete(pdf);
+            if (File.Exists(pdf)) File.Delete(pdf);
 
             var reply = Queue.Reply(Label(Queue.NewSo()));
 
