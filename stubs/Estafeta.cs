@@ -10,7 +10,7 @@ static class Estafeta
     record Issued(string User, DateTime At);
     static readonly ConcurrentDictionary<string, Issued> Tokens = new(), Waybills = new();
     static int seq;
-    class Fault(string code, string text) : Exception(text) { public string Code = code; }
+    internal class Fault(string code, string text) : Exception(text) { public string Code = code; }
 
     public static void Map(WebApplication app)
     {
@@ -19,7 +19,8 @@ static class Estafeta
         app.MapPost("/estafeta/tracking", ctx => Serve(ctx, Trk + "ExecuteQuery", ExecuteQuery));
     }
 
-    static async Task Serve(HttpContext ctx, XName op, Func<XElement, XElement> handler)
+    // Answers one SOAP 1.1 operation: the handler's element, or a Fault (also used by RedPack.cs).
+    internal static async Task Serve(HttpContext ctx, XName op, Func<XElement, XElement> handler)
     {
         XElement answer; int status = 200;
         try

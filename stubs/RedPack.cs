@@ -7,7 +7,7 @@ using System.Xml.Linq;
 
 static class RedPack
 {
-    static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/", Ws = "http://ws.redpack.com", Vo = "http://vo.redpack.com/xsd";
+    static readonly XNamespace Ws = "http://ws.redpack.com", Vo = "http://vo.redpack.com/xsd";
     const string User = "belreno", Password = "stub-redpack-password", Pin = "stub-redpack-pin";
     const int IdUsuario = 1234;
     record Shipment(string From, string To, double Kg, int Pieces, string Receiver, DateTime At);
@@ -16,7 +16,6 @@ static class RedPack
     static readonly (int Id, string Name, decimal Factor, int Days)[] Services = { (1, "EXPRESS", 1.0m, 1), (2, "ECOEXPRESS", 0.8m, 3) };
     // What rastreo reports as time passes after sendGuia: minutes since issue, situacion id and text.
     static readonly (int Min, int Id, string Text)[] Steps = { (0, 1, "DOCUMENTADO"), (10, 2, "EN TRANSITO"), (60, 3, "EN RUTA DE ENTREGA"), (120, 4, "ENTREGADO") };
-    class Fault(string code, string text) : Exception(text) { public string Code = code; }
 
     public static void Map(WebApplication app)
     {
@@ -30,7 +29,7 @@ static class RedPack
         });
         app.MapPost("/redpack/api/getCoverage", (HttpRequest req) => Api(req, false));
         app.MapPost("/redpack/api/sendGuia", (HttpRequest req) => Api(req, true));
-        app.MapPost("/redpack/ws", Ws11);
+        app.MapPost("/redpack/ws", ctx => Estafeta.Serve(ctx, Ws + "rastreo", Ws11));
     }
 
     // An error as a Guia whose resultadoConsumoWS carries it (the callers read every reply as a Guia).
@@ -93,29 +92,13 @@ static class RedPack
         return Results.Json(g);
     }
 
-    static async Task Ws11(HttpContext ctx)
+    static XElement Ws11(XElement op)
     {
-        XElement answer; int status = 200;
-        try
-        {
-            var op = XDocument.Parse(await new StreamReader(ctx.Request.Body).ReadToEndAsync()).Root?.Element(Soap + "Body")?.Elements().FirstOrDefault()
-                ?? throw new Fault("Client", "Falta la operación en soapenv:Body");
-            if (op.Name != Ws + "rastreo") throw new Fault("Client", $"Operación no disponible: {op.Name.LocalName}");
-            if ((string)op.Element(Ws + "PIN") != Pin || !int.TryParse((string)op.Element(Ws + "idUsuario"), out var id) || id != IdUsuario)
-                throw new Fault("Server", "PIN o idUsuario inválidos");
-            var guias = op.Elements(Ws + "guias").ToList();
-            if (guias.Count == 0) throw new Fault("Client", "Debe enviar al menos una guía");
-            answer = new XElement(Ws + "rastreoResponse", new XAttribute(XNamespace.Xmlns + "ns", Ws), new XAttribute(XNamespace.Xmlns + "ax", Vo), guias.Select(Rastreo));
-        }
-        catch (Exception e) when (e is Fault || e is XmlException)
-        {
-            status = 500;
-            answer = new XElement(Soap + "Fault", new XElement("faultcode", "soapenv:" + ((e as Fault)?.Code ?? "Client")), new XElement("faultstring", e.Message));
-        }
-        var env = new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soapenv", Soap), new XElement(Soap + "Body", answer));
-        ctx.Response.StatusCode = status;
-        ctx.Response.ContentType = "text/xml; charset=utf-8";
-        await ctx.Response.WriteAsync(env.ToString(SaveOptions.DisableFormatting));
+        if ((string)op.Element(Ws + "PIN") != Pin || !int.TryParse((string)op.Element(Ws + "idUsuario"), out var id) || id != IdUsuario)
+            throw new Estafeta.Fault("Server", "PIN o idUsuario inválidos");
+        var guias = op.Elements(Ws + "guias").ToList();
+        if (guias.Count == 0) throw new Estafeta.Fault("Client", "Debe enviar al menos una guía");
+        return new XElement(Ws + "rastreoResponse", new XAttribute(XNamespace.Xmlns + "ns", Ws), new XAttribute(XNamespace.Xmlns + "ax", Vo), guias.Select(Rastreo));
     }
 
     // One Guia for one asked-for guía; children in the order XmlSerializer expects (see the Order of BelreNo.wsRedPack.Guia).
