@@ -98,7 +98,9 @@ namespace BelreNo
             request.RequestedShipment.RequestedPackageLineItems[0].GroupPackageCount = data_fedex.RequestedShipment.PackageCount;
 
             request.RequestedShipment.RequestedPackageLineItems[0].DimensionalWeight.Units = data_fedex.RequestedShipment.RequestedPackageLineItems[0].DimensionalWeight.Units;
+            request.RequestedShipment.RequestedPackageLineItems[0].DimensionalWeight.UnitsSpecified = data_fedex.RequestedShipment.RequestedPackageLineItems[0].DimensionalWeight.UnitsSpecified;
             request.RequestedShipment.RequestedPackageLineItems[0].DimensionalWeight.Value = data_fedex.RequestedShipment.RequestedPackageLineItems[0].DimensionalWeight.Value;
+            request.RequestedShipment.RequestedPackageLineItems[0].DimensionalWeight.ValueSpecified = data_fedex.RequestedShipment.RequestedPackageLineItems[0].DimensionalWeight.ValueSpecified;
 
             request.RequestedShipment.RequestedPackageLineItems[0].Dimensions = new wsFedexRate.Dimensions
             {

@@ -6,17 +6,18 @@ namespace BelreNo.Tests
     {
         const string Shipper = "\"Shipper\":{\"Address\":{\"StreetLines\":[\"Lago Alberto 319\"],\"City\":\"Ciudad de Mexico\",\"PostalCode\":\"11514\",\"CountryCode\":\"MX\"}}";
         const string Recipient = "\"Recipient\":{\"Contact\":{\"PersonName\":\"Juan Perez\",\"PhoneNumber\":\"8181234567\"},\"Address\":{\"StreetLines\":[\"Av. Constitucion 100\"],\"City\":\"Monterrey\",\"PostalCode\":\"64000\",\"CountryCode\":\"MX\"}}";
-        const string Quote = "{\"RequestedShipment\":{\"PackageCount\":\"1\",\"ServiceType\":\"STANDARD_OVERNIGHT\",\"PreferredCurrency\":\"MXN\"," + Shipper + "," + Recipient + ",\"RequestedPackageLineItems\":[{\"DimensionalWeight\":{\"Units\":\"KG\",\"Value\":2.5},\"Dimensions\":{\"Length\":\"40\",\"Width\":\"30\",\"Height\":\"20\"}}]}}";
+        const string Quote = "{\"RequestedShipment\":{\"PackageCount\":\"1\",\"ServiceType\":\"STANDARD_OVERNIGHT\",\"PreferredCurrency\":\"MXN\"," + Shipper + "," + Recipient + ",\"RequestedPackageLineItems\":[{\"DimensionalWeight\":{\"Units\":\"KG\",\"Value\":7},\"Dimensions\":{\"Length\":\"20\",\"Width\":\"20\",\"Height\":\"10\"}}]}}";
         const string Ship = "{\"RequestedShipment\":{\"PackageCount\":\"2\",\"ServiceType\":\"FEDEX_EXPRESS_SAVER\",\"PreferredCurrency\":\"MXN\"," + Shipper + "," + Recipient + ",\"RequestedPackageLineItems\":[{\"Weight\":{\"Units\":\"KG\",\"Value\":3.2},\"Dimensions\":{\"Length\":\"40\",\"Width\":\"30\",\"Height\":\"20\",\"Units\":\"CM\"}}]}}";
 
         [Fact]
-        public void QuoteGivesTheChargeOfTheBox()
+        public void QuoteBillsTheDeclaredWeightOfTheBox()
         {
             var reply = Queue.Reply(Queue.Run("FEDEX", "cotiza", Quote, Queue.NewSo()));
 
             Assert.Equal(wsFedexRate.NotificationSeverityType.SUCCESS, reply["HighestSeverity"].ToObject<wsFedexRate.NotificationSeverityType>());
             var detail = reply["RateReplyDetails"][0];
             Assert.Equal("STANDARD_OVERNIGHT", (string)detail["ServiceType"]);
+            Assert.Equal(7m, (decimal)detail["RatedShipmentDetails"][1]["ShipmentRateDetail"]["TotalBillingWeight"]["Value"]);
             Assert.True((decimal)detail["RatedShipmentDetails"][1]["ShipmentRateDetail"]["TotalNetCharge"]["Amount"] > 0);
         }
 
