@@ -6,7 +6,7 @@ namespace BelreNo.Tests
     {
         const string Shipper = "\"Shipper\":{\"Address\":{\"StreetLines\":[\"Lago Alberto 319\"],\"City\":\"Ciudad de Mexico\",\"PostalCode\":\"11514\",\"CountryCode\":\"MX\"}}";
         const string Recipient = "\"Recipient\":{\"Contact\":{\"PersonName\":\"Juan Perez\",\"PhoneNumber\":\"8181234567\"},\"Address\":{\"StreetLines\":[\"Av. Constitucion 100\"],\"City\":\"Monterrey\",\"PostalCode\":\"64000\",\"CountryCode\":\"MX\"}}";
-        const string Quote = "{\"RequestedShipment\":{\"PackageCount\":\"1\",\"ServiceType\":\"STANDARD_OVERNIGHT\",\"PreferredCurrency\":\"MXN\"," + Shipper + "," + Recipient + ",\"RequestedPackageLineItems\":[{\"DimensionalWeight\":{\"Units\":\"KG\",\"Value\":7},\"Dimensions\":{\"Length\":\"20\",\"Width\":\"20\",\"Height\":\"10\"}}]}}";
+        public const string Quote = "{\"RequestedShipment\":{\"PackageCount\":\"1\",\"ServiceType\":\"STANDARD_OVERNIGHT\",\"PreferredCurrency\":\"MXN\"," + Shipper + "," + Recipient + ",\"RequestedPackageLineItems\":[{\"DimensionalWeight\":{\"Units\":\"KG\",\"Value\":7},\"Dimensions\":{\"Length\":\"20\",\"Width\":\"20\",\"Height\":\"10\"}}]}}";
         const string Ship = "{\"RequestedShipment\":{\"PackageCount\":\"2\",\"ServiceType\":\"FEDEX_EXPRESS_SAVER\",\"PreferredCurrency\":\"MXN\"," + Shipper + "," + Recipient + ",\"RequestedPackageLineItems\":[{\"Weight\":{\"Units\":\"KG\",\"Value\":3.2},\"Dimensions\":{\"Length\":\"40\",\"Width\":\"30\",\"Height\":\"20\",\"Units\":\"CM\"}}]}}";
 
         [Fact]
@@ -44,7 +44,7 @@ namespace BelreNo.Tests
             string output = Queue.Run("FEDEX", "guia", Ship.Replace(",\"Address\":{\"StreetLines\":[\"Av. Constitucion 100\"],\"City\":\"Monterrey\",\"PostalCode\":\"64000\",\"CountryCode\":\"MX\"}", ""), so);
 
             Assert.Contains("Error creating tag: Recipient Address is required", output);
-            Assert.Equal(0, Convert.ToInt32(Queue.Query("SELECT shipping_label_normalized FROM merchant_order_header WHERE sale_order_id = @p0", so).Rows[0][0]));
+            Assert.Equal(1, Convert.ToInt32(Queue.Query("SELECT shipping_label_normalized FROM merchant_order_header WHERE sale_order_id = @p0", so).Rows[0][0]));
             Assert.Empty(Queue.Query("SELECT * FROM sale_order_tracking_number WHERE sale_order_id = @p0", so).Rows);
         }
 

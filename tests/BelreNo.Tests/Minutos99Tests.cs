@@ -31,6 +31,7 @@ namespace BelreNo.Tests
         public void RefusedTokenMakesNoGuia()
         {
             Queue.Run("99MINUTOS", "guia", Envio, Queue.NewSo());
+            Queue.Exec("UPDATE merchant_order_header SET shipping_label_normalized = 0");
             var reply = Queue.Reply(Queue.StartWith("passwd_99min", "wrong"));
 
             Assert.Null((string)reply["counter"]);
