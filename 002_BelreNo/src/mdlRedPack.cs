@@ -28,7 +28,7 @@ namespace BelreNo
             // repeated calls read the same number until it is changed elsewhere.
             string folio = conexion.TraeDataTable("SELECT folio FROM sale_order_folio WHERE estatus=1 AND carrier_id=6;", new MySqlConnector.MySqlParameter[0]).Rows[0][0].ToString();
 
-            var client = new RedpackWSPortTypeClient(new BasicHttpsBinding(BasicHttpsSecurityMode.None), new EndpointAddress("https://ws.redpack.com.mx/RedpackAPI_WS/services/RedpackWS.RedpackWSHttpsSoap11Endpoint"));
+            var client = new RedpackWSPortTypeClient(new BasicHttpsBinding(BasicHttpsSecurityMode.Transport), new EndpointAddress("https://ws.redpack.com.mx/RedpackAPI_WS/services/RedpackWS.RedpackWSHttpsSoap11Endpoint"));
 
             guia.moneda = clave;
             guia.numeroDeGuia = folio;
@@ -67,7 +67,7 @@ namespace BelreNo
             clave = conexion.TraeDataTable("SELECT value FROM m_configuration WHERE name='RedPack_Cliente'", new MySqlConnector.MySqlParameter[0]).Rows[0][0].ToString();
             string folio = conexion.TraeDataTable("SELECT folio FROM sale_order_folio WHERE estatus=1 AND carrier_id=6;", new MySqlConnector.MySqlParameter[0]).Rows[0][0].ToString();
 
-            var client = new RedpackWSPortTypeClient(new BasicHttpsBinding(BasicHttpsSecurityMode.None), new EndpointAddress("https://ws.redpack.com.mx/RedpackAPI_WS/services/RedpackWS.RedpackWSHttpsSoap11Endpoint"));
+            var client = new RedpackWSPortTypeClient(new BasicHttpsBinding(BasicHttpsSecurityMode.Transport), new EndpointAddress("https://ws.redpack.com.mx/RedpackAPI_WS/services/RedpackWS.RedpackWSHttpsSoap11Endpoint"));
 
             guia.numeroDeGuia = folio;
             // Clears fields a quote reply may have filled, so a Guia returned by Cotiza can be
@@ -100,7 +100,7 @@ namespace BelreNo
             clave = conexion.TraeDataTable("SELECT value FROM m_configuration WHERE name='RedPack_Cliente'", new MySqlConnector.MySqlParameter[0]).Rows[0][0].ToString();
             string folio = conexion.TraeDataTable("SELECT folio FROM sale_order_folio WHERE estatus=1 AND carrier_id=6;", new MySqlConnector.MySqlParameter[0]).Rows[0][0].ToString();
 
-            var client = new RedpackWSPortTypeClient(new BasicHttpsBinding(BasicHttpsSecurityMode.None), new EndpointAddress("https://ws.redpack.com.mx/RedpackAPI_WS/services/RedpackWS.RedpackWSHttpsSoap11Endpoint"));
+            var client = new RedpackWSPortTypeClient(new BasicHttpsBinding(BasicHttpsSecurityMode.Transport), new EndpointAddress("https://ws.redpack.com.mx/RedpackAPI_WS/services/RedpackWS.RedpackWSHttpsSoap11Endpoint"));
 
             var response = client.cotizacionNacionalAsync(pin, user_id, new Guia[1] { guia }).Result;
 
