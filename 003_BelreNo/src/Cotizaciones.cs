@@ -143,7 +143,8 @@ namespace BelreNo
                         
                         string sql = $@"
                             UPDATE `merchant_order_header` 
-                            SET `shipping_fees` = a.shipment_cost
+                            SET `shipping_fees` = COALESCE((SELECT a.shipment_cost FROM `shipping_label_info` a
+                                WHERE a.sale_order_id = '{EscapeSql(so)}' ORDER BY a.dt_add DESC LIMIT 1), 0)
                             WHERE `so` = '{EscapeSql(so)}' AND `shipping_fees` = 0;
                             ";
                         Cls_Conn.queryBD(sql);
