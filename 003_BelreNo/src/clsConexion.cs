@@ -55,8 +55,8 @@ namespace BelreNo
         }
 
         /// <summary>
-        /// Returns the first result set as a table; on any error it returns an empty table rather
-        /// than throwing, so an empty result cannot be told apart from a failure.
+        /// Returns the first result set as a table; any error is rethrown to the caller after the
+        /// connection is closed.
         /// </summary>
         public DataTable TraeDataTable(string consulta, MySqlParameter[] parametros, CommandType tipo)
         {
@@ -89,6 +89,7 @@ namespace BelreNo
             }
             catch (Exception e)
             {
+                throw;
             }
             finally
             {
@@ -101,7 +102,7 @@ namespace BelreNo
 
         /// <summary>
         /// Like TraeDataTable but keeps every result set, one table each, for procedures that
-        /// return several; errors also yield an empty DataSet.
+        /// return several; errors are also rethrown.
         /// </summary>
         public DataSet TraeDataSet(string consulta, MySqlParameter[] parametros, CommandType tipo)
         {
@@ -135,7 +136,7 @@ namespace BelreNo
             }
             catch (Exception e)
             {
-                
+                throw;
             }
             finally
             {
