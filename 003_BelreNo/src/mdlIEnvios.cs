@@ -128,7 +128,7 @@ namespace BelreNo
             string set = $@"INSERT INTO sale_order_tracking_number(sale_order_id, tracking_number, 
                     tracking_base64, dt_add)  
                     VALUES 
-                    ('{EscapeSql(sale_order_id)}', '{EscapeSql(tracking_number)}', '{EscapeSql(tracking_base64)}', now())";
+                    ('{EscapeSql(so)}', '{EscapeSql(tracking_number)}', '{EscapeSql(tracking_base64)}', now())";
             Cls_Conn.SaleOrderTrackingNumber_addlog(set);
 
             set = $@"INSERT INTO shipping_label_info
