@@ -47,8 +47,8 @@ namespace ActualizarEstatusPaqueteriaTodos
         }
 
         /// <summary>
-        /// On a failed query this returns the empty or partly filled table, so callers see the same
-        /// result for an error as for no rows.
+        /// A failed query throws to the caller, so an error is not mistaken for a result with no
+        /// rows.
         /// </summary>
         public DataTable TraeDataTable(string consulta, MySqlParameter[] parametros, CommandType tipo)
         {
@@ -75,7 +75,7 @@ namespace ActualizarEstatusPaqueteriaTodos
             }
             catch (Exception ex)
             {
-                return dt;
+                throw;
             }
             finally
             {
@@ -84,8 +84,7 @@ namespace ActualizarEstatusPaqueteriaTodos
         }
 
         /// <summary>
-        /// Same as TraeDataTable: on failure the DataSet comes back empty or partly filled rather
-        /// than throwing.
+        /// Like TraeDataTable, a failed query throws to the caller.
         /// </summary>
         public DataSet TraeDataSet(string consulta, MySqlParameter[] parametros, CommandType tipo)
         {
@@ -112,7 +111,7 @@ namespace ActualizarEstatusPaqueteriaTodos
             }
             catch (Exception ex)
             {
-                return ds;
+                throw;
             }
             finally
             {
