@@ -123,14 +123,12 @@ namespace BelreNo
                     shipReply.HighestSeverity == wsFedexShip.NotificationSeverityType.WARNING)
                     {
                         string tracking_number = shipReply.CompletedShipmentDetail.CompletedPackageDetails[0].TrackingIds[0].TrackingNumber;
-                        string tracking_number_fs = shipReply.CompletedShipmentDetail.CompletedPackageDetails[0].PackageSequenceNumber +" of " +
-                            shipReply.CompletedShipmentDetail.CompletedPackageDetails[0].PackageCount;
                         byte[] b64_string_fs_byte = shipReply.CompletedShipmentDetail.AssociatedShipments[0].Label.Parts[0].Image;
                         string tracking_fs = Convert.ToBase64String(b64_string_fs_byte);
 
                         string b64_string_trl = Convert.ToBase64String(shipReply.CompletedShipmentDetail.CompletedPackageDetails[0].Label.Parts[0].Image);
 
-                        SaleOrderTrackingNumber_addlog(tracking_number_fs, tracking_number, b64_string_trl);
+                        SaleOrderTrackingNumber_addlog(so, tracking_number, b64_string_trl);
 
 
                         string label = $@"<img src=data:image/gif;base64,{b64_string_trl} alt=Red dot /> 
@@ -273,11 +271,10 @@ namespace BelreNo
 
                             Cls_Conn.Update_LabelInfo(set + ", `dt_add` = now()", where, null, json_raw: null, null, true);
 
-                            string tracking_number_fs = respLabelSrenvios.dataLabelSrenvios.data[0].tracking_number;
                             string tracking_number = respLabelSrenvios.dataLabelSrenvios.data[0].original_tracking_number;
                             string b64_string_fs = respLabelSrenvios.dataLabelSrenvios.data[0].label.ToString();
 
-                            SaleOrderTrackingNumber_addlog(tracking_number_fs,tracking_number, b64_string_fs);
+                            SaleOrderTrackingNumber_addlog(so, tracking_number, b64_string_fs);
                 
                 }
                 else
@@ -331,7 +328,7 @@ namespace BelreNo
                     string b64_string_fs = estafeta_result.labelPNG.ToString();
 
 
-                    SaleOrderTrackingNumber_addlog(tracking_number_fs, null, b64_string_fs);
+                    SaleOrderTrackingNumber_addlog(so, tracking_number_fs, b64_string_fs);
 
                     
 
