@@ -1,7 +1,7 @@
 namespace BelreNo.wsFedexRate
 {
     
-#if false // duplicate of 002_BelreNo/src/wsFedexRate/wsFedexRate.cs
+#if false // duplicate of wsFedexRate.cs
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v24")]
     public enum AdditionalLabelsType {
