@@ -30,10 +30,10 @@ namespace BelreNo
             bool useProductionKey = true;
 
             // FedEx production key, password, account number and meter number
-            string fedexProductionKey = (string)Config.appSetting.Get("fedexProductionKey"); 
-            string fedexProductionPassword = (string)Config.appSetting.Get("fedexProductionPassword"); 
-            string accountNumber = (string)Config.appSetting.Get("accountNumber");
-            string meterNumber = (string)Config.appSetting.Get("meterNumber");
+            string fedexProductionKey = Config.appSetting.Get("fedexProductionKey"); 
+            string fedexProductionPassword = Config.appSetting.Get("fedexProductionPassword"); 
+            string accountNumber = Config.appSetting.Get("accountNumber");
+            string meterNumber = Config.appSetting.Get("meterNumber");
 
             var request = new wsFedexRate.RateRequest
             {
@@ -121,10 +121,10 @@ namespace BelreNo
             // Are we using production or test server
             bool useProductionKey = true; //
 
-            string fedexProductionKey = (string)Config.appSetting.Get("fedexProductionKey"); 
-            string fedexProductionPassword = (string)Config.appSetting.Get("fedexProductionPassword"); 
-            string accountNumber = (string)Config.appSetting.Get("accountNumber");
-            string meterNumber = (string)Config.appSetting.Get("meterNumber");
+            string fedexProductionKey = Config.appSetting.Get("fedexProductionKey"); 
+            string fedexProductionPassword = Config.appSetting.Get("fedexProductionPassword"); 
+            string accountNumber = Config.appSetting.Get("accountNumber");
+            string meterNumber = Config.appSetting.Get("meterNumber");
 
             var request = new ProcessShipmentRequest
             {
@@ -243,7 +243,7 @@ namespace BelreNo
 
             if (reply.HighestSeverity == NotificationSeverityType.ERROR || reply.HighestSeverity == NotificationSeverityType.FAILURE)
             {
-                Console.Error.WriteLine("Error creating tag: {0}", (string)reply.Notifications[0].Message + " Code: " + (string)reply.Notifications[0].Code);
+                Console.Error.WriteLine("Error creating tag: {0}", reply.Notifications[0].Message + " Code: " + reply.Notifications[0].Code);
             }
             else
             {
@@ -279,11 +279,11 @@ namespace BelreNo
         public bool CreaCartaPorte(DataRow origen, DataRow destino, DataRow producto, string sale_order_id, string reference, string tracking_number)
         {
             string ambiente      = "produccion";
-            string path_json     = (string)Config.appSetting.Get("fedex_path_json");
+            string path_json     = Config.appSetting.Get("fedex_path_json");
             path_json            = path_json + tracking_number;
-            string path_img      = (string)Config.appSetting.Get("fedex_path_img");
+            string path_img      = Config.appSetting.Get("fedex_path_img");
             path_img             = path_img + tracking_number;
-            string emisor_rfc    = (string)Config.appSetting.Get("emisor_rfc");
+            string emisor_rfc    = Config.appSetting.Get("emisor_rfc");
             string es_origen     = "1";
             string es_destino    = "2";
             string cod_postal    = "11514"; // CP del taller 
@@ -380,8 +380,7 @@ namespace BelreNo
 
                 var label_request = labelClient.obtenerEtiquetasAsync(estafeta_xml.login_Request_quote_estafeta);
 
-                var test   = label_request.Result.Body;
-                var ret    = test.obtenerEtiquetasReturn.resultado[0];
+                var ret    = label_request.Result.Body.obtenerEtiquetasReturn.resultado[0];
                 var base64 = ret.etiqueta;
                 var tracking_number = ret.tracking.numeroGuia;
                 File.WriteAllBytes(@"C:/Users/usuario/Documents/cotiza_envio/ELabelEstafeta.pdf", Convert.FromBase64String(base64));

@@ -17,7 +17,7 @@ namespace BelreNo
             //token de login
 
             guia.token = cliente.CallGetTokenRedPack();
-            guia.area.rut    = (string)Config.appSetting.Get("redpack_rut");
+            guia.area.rut    = Config.appSetting.Get("redpack_rut");
             //peticion
 
             var peticion = cliente.CallMethodRedPack("getCoverage", guia);
@@ -36,9 +36,9 @@ namespace BelreNo
             var cliente = new Helper();
 
             guia.token       = cliente.CallGetTokenRedPack();
-            guia.area.rut    = (string)Config.appSetting.Get("redpack_rut");
-            guia.rutEmpresa  = (string)Config.appSetting.Get("redpack_rut_empresa");
-            guia.lang        = (string)Config.appSetting.Get("redpack_lang");
+            guia.area.rut    = Config.appSetting.Get("redpack_rut");
+            guia.rutEmpresa  = Config.appSetting.Get("redpack_rut_empresa");
+            guia.lang        = Config.appSetting.Get("redpack_lang");
             guia.tipoFormato = Convert.ToDecimal(Config.appSetting.Get("redpack_formato"));
             
             Console.WriteLine(JsonConvert.SerializeObject(guia, Formatting.Indented));
@@ -62,7 +62,7 @@ namespace BelreNo
 
             //token de login
             guia.token       = cliente.CallGetTokenRedPack();
-            guia.area.rut    = (string)Config.appSetting.Get("redpack_rut");
+            guia.area.rut    = Config.appSetting.Get("redpack_rut");
 
             //peticion
             var peticion = cliente.CallMethodRedPack("getCoverage", guia);
