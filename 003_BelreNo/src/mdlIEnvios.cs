@@ -121,7 +121,7 @@ namespace BelreNo
 
         }
 
-        private void SaleOrderTrackingNumber_addlog(string sale_order_id, string tracking_number, string tracking_base64, string so, string carrier_id, string carrier_name)
+        private void SaleOrderTrackingNumber_addlog(string tracking_number_fs, string tracking_number, string tracking_base64, string so, string carrier_id, string carrier_name)
         {
             Console.WriteLine("AddLogTrakingNumberBD Start: {0}", DateTime.Now);
 
@@ -138,7 +138,7 @@ namespace BelreNo
                      shipment_cost, currency_id, sender_name,
                     from_name,to_name,b64_string,dt_add)
                  VALUES 
-                ('{EscapeSql(so)}','{EscapeSql(carrier_id)}','{EscapeSql(carrier_name)}','{EscapeSql(sale_order_id)}',' SAME DAY PREMIUM',
+                ('{EscapeSql(so)}','{EscapeSql(carrier_id)}','{EscapeSql(carrier_name)}','{EscapeSql(tracking_number_fs)}',' SAME DAY PREMIUM',
                     curdate(),0, 0,
                    '' , '' , '', '' , '' , '',
 
