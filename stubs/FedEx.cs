@@ -39,7 +39,7 @@ static class FedEx
         {
             var req = XDocument.Parse(await new StreamReader(ctx.Request.Body).ReadToEndAsync()).Root?.Element(Soap + "Body")?.Element(ns + op)
                 ?? throw new Refusal("Client", $"Expected a SOAP 1.1 envelope whose Body holds {{{ns}}}{op}");
-            var echo = ns == ShipNs ? null : new[] { X("TransactionDetail", X("CustomerTransactionId", V(req, "TransactionDetail/CustomerTransactionId"))),
+            var echo = ns == ShipNs ? null : new[] { X("TransactionDetail", X("CustomerTransactionId", ValueAt(req, "TransactionDetail/CustomerTransactionId"))),
                 X("Version", X("ServiceId", source), X("Major", ns.NamespaceName[^2..]), X("Intermediate", 0), X("Minor", 0)) };
             string severity = "SUCCESS", code = "0", text = "Request was successfully processed.";
             IEnumerable<XElement> content = [];
@@ -59,17 +59,17 @@ static class FedEx
     }
 
     // The element at a path of local names under e (null if absent), and its trimmed text ("" if absent).
-    static XElement C(XElement e, string path) { foreach (var n in path.Split('/')) e = e?.Elements().FirstOrDefault(x => x.Name.LocalName == n); return e; }
-    static string V(XElement e, string path) => C(e, path)?.Value.Trim() ?? "";
-    static double D(string s) => double.TryParse(s, NumberStyles.Float, Inv, out var d) ? d : 0;
+    static XElement Child(XElement e, string path) { foreach (var n in path.Split('/')) e = e?.Elements().FirstOrDefault(x => x.Name.LocalName == n); return e; }
+    static string ValueAt(XElement e, string path) => Child(e, path)?.Value.Trim() ?? "";
+    static double Number(string s) => double.TryParse(s, NumberStyles.Float, Inv, out var d) ? d : 0;
     static IEnumerable<XElement> All(XElement e, string name) => e.Elements().Where(x => x.Name.LocalName == name);
 
     static void Authenticate(XElement req)
     {
-        var creds = new[] { "ParentCredential", "UserCredential" }.Select(c => C(req, "WebAuthenticationDetail/" + c)).Where(c => c != null).ToList();
-        if (creds.Count == 0 || creds.Any(c => V(c, "Key") != Key || V(c, "Password") != Password))
+        var creds = new[] { "ParentCredential", "UserCredential" }.Select(c => Child(req, "WebAuthenticationDetail/" + c)).Where(c => c != null).ToList();
+        if (creds.Count == 0 || creds.Any(c => ValueAt(c, "Key") != Key || ValueAt(c, "Password") != Password))
             throw new Refusal("1000", "Authentication Failed");
-        if (V(req, "ClientDetail/AccountNumber") != Account || V(req, "ClientDetail/MeterNumber") != Meter)
+        if (ValueAt(req, "ClientDetail/AccountNumber") != Account || ValueAt(req, "ClientDetail/MeterNumber") != Meter)
             throw new Refusal("1001", "Invalid account number or meter number in ClientDetail");
     }
 
@@ -78,35 +78,35 @@ static class FedEx
     {
         foreach (var party in new[] { "Shipper", "Recipient" })
         {
-            var address = C(shipment, party + "/Address") ?? throw new Refusal("2000", $"{party} Address is required");
+            var address = Child(shipment, party + "/Address") ?? throw new Refusal("2000", $"{party} Address is required");
             foreach (var field in new[] { "PostalCode", "CountryCode" })
-                if (V(address, field).Length == 0) throw new Refusal("2001", $"{party} Address {field} is required");
+                if (ValueAt(address, field).Length == 0) throw new Refusal("2001", $"{party} Address {field} is required");
         }
-        if (ship && V(shipment, "Recipient/Contact/PersonName").Length == 0 && V(shipment, "Recipient/Contact/CompanyName").Length == 0)
+        if (ship && ValueAt(shipment, "Recipient/Contact/PersonName").Length == 0 && ValueAt(shipment, "Recipient/Contact/CompanyName").Length == 0)
             throw new Refusal("2002", "Recipient Contact PersonName or CompanyName is required");
     }
 
     // Billable kg of one package: the greatest of its weight and its volumetric weight (L*W*H/5000 kg in CM, L*W*H/139 lb in IN).
     static double Kg(XElement item)
     {
-        double Weight(XElement w) => D(V(w, "Value")) * (V(w, "Units") == "LB" ? 0.4536 : 1);
-        var d = C(item, "Dimensions");
-        var volume = D(V(d, "Length")) * D(V(d, "Width")) * D(V(d, "Height"));
-        return Math.Max(Math.Max(Weight(C(item, "Weight")), Weight(C(item, "DimensionalWeight"))), V(d, "Units") == "IN" ? volume / 139 * 0.4536 : volume / 5000);
+        double Weight(XElement w) => Number(ValueAt(w, "Value")) * (ValueAt(w, "Units") == "LB" ? 0.4536 : 1);
+        var d = Child(item, "Dimensions");
+        var volume = Number(ValueAt(d, "Length")) * Number(ValueAt(d, "Width")) * Number(ValueAt(d, "Height"));
+        return Math.Max(Math.Max(Weight(Child(item, "Weight")), Weight(Child(item, "DimensionalWeight"))), ValueAt(d, "Units") == "IN" ? volume / 139 * 0.4536 : volume / 5000);
     }
 
     static Quote Price(XElement shipment, string service, bool ship)
     {
-        string from = V(shipment, "Shipper/Address/PostalCode"), to = V(shipment, "Recipient/Address/PostalCode");
+        string from = ValueAt(shipment, "Shipper/Address/PostalCode"), to = ValueAt(shipment, "Recipient/Address/PostalCode");
         var items = All(shipment, "RequestedPackageLineItems").ToList();
         if (items.Count == 0) throw new Refusal("2010", "RequestedPackageLineItems is required");
         double kg = 0; decimal rate = 0;
         for (int i = 0; i < items.Count; i++)
         {
-            if (ship && D(V(items[i], "Weight/Value")) <= 0) throw new Refusal("2011", $"Package {i + 1} - Weight must be greater than zero");
+            if (ship && Number(ValueAt(items[i], "Weight/Value")) <= 0) throw new Refusal("2011", $"Package {i + 1} - Weight must be greater than zero");
             var one = Kg(items[i]);
             if (one <= 0) throw new Refusal("2012", $"Package {i + 1} - Weight or Dimensions are required");
-            var count = Math.Max(1, (int)D(V(items[i], "GroupPackageCount")));
+            var count = Math.Max(1, (int)Number(ValueAt(items[i], "GroupPackageCount")));
             kg += one * count;
             rate += LabelKit.Rate(one, from, to) * count;
         }
@@ -117,7 +117,7 @@ static class FedEx
 
     static string Service(XElement shipment, bool required)
     {
-        var s = V(shipment, "ServiceType");
+        var s = ValueAt(shipment, "ServiceType");
         if (s.Length == 0 && required) throw new Refusal("2020", "ServiceType is required");
         return s.Length == 0 || Services.ContainsKey(s) ? s : throw new Refusal("2021", $"Service type {s} is not offered between these postal codes");
     }
@@ -126,10 +126,10 @@ static class FedEx
     {
         XElement X(string n, params object[] c) => new(RateNs + n, c);
         XElement Money(string n, decimal amount) => X(n, X("Currency", "MXN"), X("Amount", amount.ToString("0.00", Inv)));
-        var shipment = C(req, "RequestedShipment") ?? throw new Refusal("2030", "RequestedShipment is required");
+        var shipment = Child(req, "RequestedShipment") ?? throw new Refusal("2030", "RequestedShipment is required");
         Validate(shipment, false);
         var asked = Service(shipment, false);
-        var start = DateTime.TryParse(V(shipment, "ShipTimestamp"), Inv, DateTimeStyles.AdjustToUniversal, out var t) ? t : DateTime.UtcNow;
+        var start = DateTime.TryParse(ValueAt(shipment, "ShipTimestamp"), Inv, DateTimeStyles.AdjustToUniversal, out var t) ? t : DateTime.UtcNow;
         foreach (var service in asked.Length > 0 ? [asked] : Services.Keys.ToArray())
         {
             var q = Price(shipment, service, false);
@@ -149,12 +149,12 @@ static class FedEx
     {
         XElement X(string n, params object[] c) => new(ShipNs + n, c);
         XElement Money(string n, decimal amount) => X(n, X("Currency", "MXN"), X("Amount", amount.ToString("0.00", Inv)));
-        var shipment = C(req, "RequestedShipment") ?? throw new Refusal("2030", "RequestedShipment is required");
+        var shipment = Child(req, "RequestedShipment") ?? throw new Refusal("2030", "RequestedShipment is required");
         Validate(shipment, true);
         var service = Service(shipment, true);
         var q = Price(shipment, service, true);
-        var to = C(shipment, "Recipient/Address");
-        string cp = V(to, "PostalCode"), city = V(to, "City"), country = V(to, "CountryCode");
+        var to = Child(shipment, "Recipient/Address");
+        string cp = ValueAt(to, "PostalCode"), city = ValueAt(to, "City"), country = ValueAt(to, "CountryCode");
         string routing = $"{country} {new string(cp.Where(char.IsDigit).Take(3).ToArray()).PadRight(3, '0')} {string.Concat(service.Split('_').Select(w => w[0]))}{q.Zone}";
         var items = All(shipment, "RequestedPackageLineItems").ToList();
         var packages = new List<XElement>();
@@ -162,13 +162,13 @@ static class FedEx
         {
             var trk = Issue(new Shipment(service, cp, city, q.Zone, DateTime.UtcNow));
             var zpl = $"^XA^CF0,40^FO40,40^FD{Services[service].Name}^FS^CF0,28^FO40,100^FDTRK# {trk}   PKG {i + 1}/{items.Count}^FS" +
-                $"^FO40,150^FDTO: {V(shipment, "Recipient/Contact/PersonName")} {V(shipment, "Recipient/Contact/CompanyName")}^FS^FO40,190^FD{string.Join(" ", All(to, "StreetLines").Select(s => s.Value))}^FS" +
-                $"^FO40,230^FD{cp} {city} {V(to, "StateOrProvinceCode")} {country}^FS^FO40,280^FDFROM: {V(shipment, "Shipper/Address/PostalCode")}   {Kg(items[i]):0.##} KG^FS" +
+                $"^FO40,150^FDTO: {ValueAt(shipment, "Recipient/Contact/PersonName")} {ValueAt(shipment, "Recipient/Contact/CompanyName")}^FS^FO40,190^FD{string.Join(" ", All(to, "StreetLines").Select(s => s.Value))}^FS" +
+                $"^FO40,230^FD{cp} {city} {ValueAt(to, "StateOrProvinceCode")} {country}^FS^FO40,280^FDFROM: {ValueAt(shipment, "Shipper/Address/PostalCode")}   {Kg(items[i]):0.##} KG^FS" +
                 $"^CF0,50^FO40,340^FD{routing}^FS^BY3^FO40,420^BCN,160,Y,N,N^FD{trk}^FS^XZ";
             packages.Add(X("CompletedPackageDetails", X("SequenceNumber", i + 1), X("TrackingIds", X("TrackingNumber", trk)),
                 X("Label", X("ImageType", "ZPLII"), X("Parts", X("DocumentPartSequenceNumber", 1), X("Image", Convert.ToBase64String(Encoding.UTF8.GetBytes(zpl)))))));
         }
-        var master = V(packages[0], "TrackingIds/TrackingNumber");
+        var master = ValueAt(packages[0], "TrackingIds/TrackingNumber");
         yield return X("CompletedShipmentDetail", X("OperationalDetail",
                 X("OperationalInstructions", X("Number", 1), X("Content", $"{master}{new string(cp.Where(char.IsDigit).ToArray()).PadLeft(5, '0')}{q.Zone:D2}")),
                 X("OperationalInstructions", X("Number", 2), X("Content", routing))), packages);
@@ -190,7 +190,7 @@ static class FedEx
     static IEnumerable<XElement> Track(XElement req)
     {
         XElement X(string n, params object[] c) => new(TrackNs + n, c);
-        var numbers = All(req, "SelectionDetails").Select(s => V(s, "PackageIdentifier/Value")).ToList();
+        var numbers = All(req, "SelectionDetails").Select(s => ValueAt(s, "PackageIdentifier/Value")).ToList();
         if (numbers.Count == 0 || numbers.Any(n => n.Length == 0)) throw new Refusal("9005", "Tracking number is required in SelectionDetails/PackageIdentifier/Value");
         foreach (var trk in numbers)
         {

@@ -22,11 +22,11 @@ static class IEnvios
         api.MapPost("/v2/cotizador/v1/cotizar", async (HttpRequest req) =>
         {
             var b = await LabelKit.Body(req);
-            string cpOrigen = LabelKit.S(b?["cp_origen"]), cpDestino = LabelKit.S(b?["cp_destino"]);
+            string cpOrigen = LabelKit.Text(b?["cp_origen"]), cpDestino = LabelKit.Text(b?["cp_destino"]);
             if (LabelKit.Empty(cpOrigen, cpDestino) || b["productos"] is not JsonArray productos || productos.Count == 0)
                 return Fail(400, "cp_origen, cp_destino y productos son obligatorios");
             var kg = productos.SelectMany(p => p?["medidas"] as JsonArray ?? new JsonArray()).Sum(m =>
-                LabelKit.Kg(LabelKit.D(m?["peso"]), LabelKit.D(m?["largo"]), LabelKit.D(m?["ancho"]), LabelKit.D(m?["alto"])) * Math.Max(1, LabelKit.D(m?["cantidad"])));
+                LabelKit.Kg(LabelKit.Number(m?["peso"]), LabelKit.Number(m?["largo"]), LabelKit.Number(m?["ancho"]), LabelKit.Number(m?["alto"])) * Math.Max(1, LabelKit.Number(m?["cantidad"])));
             if (kg <= 0) return Fail(400, "Las medidas de los productos deben indicar peso");
             var destino = $"Zona {LabelKit.Zone(cpOrigen, cpDestino)} (CP {cpDestino})";
             var cotizacion = services.Select(s =>
@@ -42,9 +42,9 @@ static class IEnvios
         api.MapPost("/ingresarPedido", async (HttpRequest req) =>
         {
             var b = await LabelKit.Body(req);
-            if (!int.TryParse(LabelKit.S(b?["folio"]), out var folio) || !quotes.TryGetValue(folio, out var q)) return Fail(404, "Folio de cotización no encontrado");
+            if (!int.TryParse(LabelKit.Text(b?["folio"]), out var folio) || !quotes.TryGetValue(folio, out var q)) return Fail(404, "Folio de cotización no encontrado");
             JsonNode d = b["destinatario"], dir = d?["direccion"];
-            string nombre = LabelKit.S(d?["nombre_completo"]), calle = LabelKit.S(dir?["calle"]), cp = LabelKit.S(dir?["cp"]);
+            string nombre = LabelKit.Text(d?["nombre_completo"]), calle = LabelKit.Text(dir?["calle"]), cp = LabelKit.Text(dir?["cp"]);
             if (LabelKit.Empty(nombre, calle, cp)) return Fail(400, "Nombre, calle y CP del destinatario son obligatorios");
             if (cp != q.CpDestino) return Fail(400, $"El CP del destinatario ({cp}) no coincide con el de la cotización ({q.CpDestino})");
             if (!quotes.TryRemove(folio, out _)) return Fail(409, "El folio ya fue usado");
@@ -52,12 +52,12 @@ static class IEnvios
             var orden = new JsonObject
             {
                 ["folio_orden"] = folioOrden, ["total"] = F2(q.Tarifa), ["fecha_hora"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), ["estatus"] = "Generada",
-                ["cp_destino"] = cp, ["calle_destino"] = calle, ["colonia_destino"] = LabelKit.S(dir["colonia"]), ["num_ext_destino"] = LabelKit.S(dir["num_ext"]),
-                ["num_int_destino"] = LabelKit.S(dir["num_int"]), ["ciudad_estado_destino"] = q.Destino,
+                ["cp_destino"] = cp, ["calle_destino"] = calle, ["colonia_destino"] = LabelKit.Text(dir["colonia"]), ["num_ext_destino"] = LabelKit.Text(dir["num_ext"]),
+                ["num_int_destino"] = LabelKit.Text(dir["num_int"]), ["ciudad_estado_destino"] = q.Destino,
             };
             var pdf = LabelKit.Pdf($"iEnvíos - Coordinadora {q.Servicio}", $"Orden: {folioOrden} (cotización {folio})", $"Origen: CP {q.CpOrigen}",
-                $"Destinatario: {nombre} {LabelKit.S(d["celular"])}", $"{calle} {LabelKit.S(dir["num_ext"])} {LabelKit.S(dir["num_int"])}, {LabelKit.S(dir["colonia"])}, CP {cp}",
-                LabelKit.I($"Peso: {q.Kg:F1} kg"), $"Total: {F2(q.Tarifa)} MXN");
+                $"Destinatario: {nombre} {LabelKit.Text(d["celular"])}", $"{calle} {LabelKit.Text(dir["num_ext"])} {LabelKit.Text(dir["num_int"])}, {LabelKit.Text(dir["colonia"])}, CP {cp}",
+                LabelKit.Invariant($"Peso: {q.Kg:F1} kg"), $"Total: {F2(q.Tarifa)} MXN");
             orders[folioOrden] = (orden, pdf);
             return Results.Json(new { error = false, resultado = true, mensaje = "Pedido ingresado", data = new { orden, url_pdf = "https://127.0.0.1:8443/ienvios/guias/" + folioOrden } });
         });

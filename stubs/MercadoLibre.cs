@@ -22,19 +22,19 @@ static class MercadoLibre
         app.MapPost("/mercadolibre/oauth/token", async (HttpRequest req) =>
         {
             var b = await LabelKit.Body(req);
-            if (LabelKit.Empty(LabelKit.S(b?["client_id"]), LabelKit.S(b?["client_secret"]))) return Problem(400, "invalid_client", "client_id and client_secret are required");
-            if (LabelKit.S(b["grant_type"]) != "client_credentials") return Problem(400, "unsupported_grant_type", "grant_type must be client_credentials");
+            if (LabelKit.Empty(LabelKit.Text(b?["client_id"]), LabelKit.Text(b?["client_secret"]))) return Problem(400, "invalid_client", "client_id and client_secret are required");
+            if (LabelKit.Text(b["grant_type"]) != "client_credentials") return Problem(400, "unsupported_grant_type", "grant_type must be client_credentials");
             var access_token = "APP_USR-" + LabelKit.Token();
             tokens[access_token] = DateTime.UtcNow;
-            return Results.Json(new { access_token, token_type = "bearer", expires_in = 21600, scope = LabelKit.S(b["scope"]) ?? "read write" });
+            return Results.Json(new { access_token, token_type = "bearer", expires_in = 21600, scope = LabelKit.Text(b["scope"]) ?? "read write" });
         });
         // Registers (or replaces) an order and gives it a new shipment: {id, fulfilled, shipping:{status}}.
         app.MapPost("/mercadolibre/orders", async (HttpRequest req) =>
         {
             var b = await LabelKit.Body(req);
-            if (!long.TryParse(LabelKit.S(b?["id"]), out var id) || id <= 0) return Problem(400, "bad_request", "id must be a positive number");
-            var status = LabelKit.S(b["shipping"]?["status"]);
-            var order = new Order(id, LabelKit.S(b["fulfilled"]) == "true", Interlocked.Increment(ref lastShipment));
+            if (!long.TryParse(LabelKit.Text(b?["id"]), out var id) || id <= 0) return Problem(400, "bad_request", "id must be a positive number");
+            var status = LabelKit.Text(b["shipping"]?["status"]);
+            var order = new Order(id, LabelKit.Text(b["fulfilled"]) == "true", Interlocked.Increment(ref lastShipment));
             shipments[order.ShipmentId] = string.IsNullOrWhiteSpace(status) ? "ready_to_ship" : status;
             orders[id] = order;
             return Results.Json(Describe(order), statusCode: 201);

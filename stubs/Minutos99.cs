@@ -17,7 +17,7 @@ static class Minutos99
         app.MapPost("/token", async (HttpRequest req) =>
         {
             var b = await LabelKit.Body(req);
-            if (LabelKit.S(b?["username"]) != "belreno" || LabelKit.S(b?["password"]) != "stub-99min-password") return LabelKit.Error(401, "invalid username or password");
+            if (LabelKit.Text(b?["username"]) != "belreno" || LabelKit.Text(b?["password"]) != "stub-99min-password") return LabelKit.Error(401, "invalid username or password");
             var token = LabelKit.Token();
             tokens[token] = DateTime.UtcNow;
             return Results.Json(new { token });
@@ -26,8 +26,8 @@ static class Minutos99
         {
             if (Auth(req) != "stub-99min-key" && !tokens.ContainsKey(Auth(req))) return LabelKit.Error(401, "invalid authorization");
             var b = await LabelKit.Body(req);
-            string type = LabelKit.S(b?["deliveryType"]), from = LabelKit.S(b?["originZipCode"]), to = LabelKit.S(b?["destinationZipCode"]);
-            var kg = LabelKit.D(b?["weight"]);
+            string type = LabelKit.Text(b?["deliveryType"]), from = LabelKit.Text(b?["originZipCode"]), to = LabelKit.Text(b?["destinationZipCode"]);
+            var kg = LabelKit.Number(b?["weight"]);
             if (LabelKit.Empty(type, from, to) || kg <= 0) return LabelKit.Error(400, "deliveryType, originZipCode, destinationZipCode and a positive weight are required");
             return Results.Json(new { deliveryType = type, price = Price(type, kg, from, to) });
         });
@@ -35,9 +35,9 @@ static class Minutos99
         {
             if (!tokens.ContainsKey(Auth(req))) return LabelKit.Error(401, "invalid token");
             var b = await LabelKit.Body(req);
-            string type = LabelKit.S(b?["deliveryType"]), from = LabelKit.S(b?["originZipCode"]), to = LabelKit.S(b?["destinationZipCode"]);
-            string name = LabelKit.S(b?["recipientName"]), address = LabelKit.S(b?["destinationAddress"]);
-            var kg = LabelKit.D(b?["weight"]);
+            string type = LabelKit.Text(b?["deliveryType"]), from = LabelKit.Text(b?["originZipCode"]), to = LabelKit.Text(b?["destinationZipCode"]);
+            string name = LabelKit.Text(b?["recipientName"]), address = LabelKit.Text(b?["destinationAddress"]);
+            var kg = LabelKit.Number(b?["weight"]);
             if (LabelKit.Empty(type, from, to, name, address) || kg <= 0)
                 return LabelKit.Error(400, "deliveryType, originZipCode, destinationZipCode, recipientName, destinationAddress and a positive weight are required");
             var counter = Interlocked.Increment(ref lastCounter).ToString();
@@ -48,12 +48,12 @@ static class Minutos99
         {
             if (!tokens.ContainsKey(Auth(req))) return LabelKit.Error(401, "invalid token");
             var b = await LabelKit.Body(req);
-            var counter = LabelKit.S(b?["counter"]);
+            var counter = LabelKit.Text(b?["counter"]);
             if (LabelKit.Empty(counter)) return LabelKit.Error(400, "counter is required");
             if (!envios.TryGetValue(counter, out var e)) return LabelKit.Error(404, "counter not found");
             var pdf = LabelKit.Pdf($"99 Minutos - {e.Type}", $"Guía: {e.Counter}", $"Origen: CP {e.Origin}", $"Destinatario: {e.Recipient}",
-                $"Dirección: {e.Address} CP {e.Destination}", LabelKit.I($"Peso: {e.Weight:F1} kg"), LabelKit.I($"Costo: {e.Price:F2} MXN"),
-                $"Formato: {LabelKit.S(b["size"]) ?? "letter"} {LabelKit.S(b["orientation"]) ?? "portrait"}");
+                $"Dirección: {e.Address} CP {e.Destination}", LabelKit.Invariant($"Peso: {e.Weight:F1} kg"), LabelKit.Invariant($"Costo: {e.Price:F2} MXN"),
+                $"Formato: {LabelKit.Text(b["size"]) ?? "letter"} {LabelKit.Text(b["orientation"]) ?? "portrait"}");
             return Results.Json(new { pdf });
         });
     }

@@ -22,7 +22,7 @@ static class RedPack
         app.MapPost("/redpack/api/login", async (HttpRequest req) =>
         {
             var b = await LabelKit.Body(req);
-            if (LabelKit.S(b?["usuario"]) != User || LabelKit.S(b?["password"]) != Password) return LabelKit.Error(401, "Usuario o password incorrectos");
+            if (LabelKit.Text(b?["usuario"]) != User || LabelKit.Text(b?["password"]) != Password) return LabelKit.Error(401, "Usuario o password incorrectos");
             var token = LabelKit.Token();
             Tokens[token] = DateTime.UtcNow;
             return Results.Json(new { token });
@@ -36,21 +36,21 @@ static class RedPack
     static IResult Fail(int code, string text) => Results.Json(new { resultadoConsumoWS = new[] { new { descripcion = text, estatus = 0, gravedad = 2 } } }, statusCode: code);
     static JsonObject Result(string text) => new() { ["descripcion"] = text, ["estatus"] = 1, ["gravedad"] = 0 };
     // A Mexican postal code (01000-99999) as 5 digits, or null.
-    static string Cp(JsonNode dir) => int.TryParse(LabelKit.S(dir?["codigoPostal"]), out var n) && n >= 1000 && n <= 99999 ? n.ToString("D5") : null;
+    static string Cp(JsonNode dir) => int.TryParse(LabelKit.Text(dir?["codigoPostal"]), out var n) && n >= 1000 && n <= 99999 ? n.ToString("D5") : null;
 
     // Both take and answer a Guia: getCoverage adds coverage and rates; sendGuia also issues numeroDeGuia and a label per package.
     static async Task<IResult> Api(HttpRequest req, bool issue)
     {
         if (await LabelKit.Body(req) is not JsonObject g) return Fail(400, "El cuerpo debe ser una guía en JSON");
-        if (!Tokens.TryGetValue(LabelKit.S(g["token"]) ?? "", out var at) || DateTime.UtcNow - at > TimeSpan.FromHours(1)) return Fail(401, "Token inválido o expirado");
+        if (!Tokens.TryGetValue(LabelKit.Text(g["token"]) ?? "", out var at) || DateTime.UtcNow - at > TimeSpan.FromHours(1)) return Fail(401, "Token inválido o expirado");
         string from = Cp(g["remitente"]), to = Cp(g["consignatario"]);
         if (to == null) return Fail(400, "consignatario.codigoPostal vacío o inválido");
         if (issue && from == null) return Fail(400, "remitente.codigoPostal vacío o inválido");
         var paquetes = (g["paquetes"] as JsonArray)?.OfType<JsonObject>().ToList() ?? [];
         if (issue && paquetes.Count == 0) return Fail(400, "La guía debe llevar al menos un paquete");
-        var kg = Math.Round(Math.Max(1, paquetes.Sum(p => LabelKit.Kg(LabelKit.D(p["peso"]), LabelKit.D(p["largo"]), LabelKit.D(p["ancho"]), LabelKit.D(p["alto"])))), 2);
+        var kg = Math.Round(Math.Max(1, paquetes.Sum(p => LabelKit.Kg(LabelKit.Number(p["peso"]), LabelKit.Number(p["largo"]), LabelKit.Number(p["ancho"]), LabelKit.Number(p["alto"])))), 2);
         var zone = LabelKit.Zone(from ?? to, to);
-        int svc = (int)LabelKit.D(g["tipoServicio"]?["id"]);
+        int svc = (int)LabelKit.Number(g["tipoServicio"]?["id"]);
         var offered = Services.Where(s => !issue || s.Id == svc || (svc == 0 && s.Id == 1)).ToList();
         if (offered.Count == 0) return Fail(400, $"tipoServicio.id {svc} no válido (1 EXPRESS, 2 ECOEXPRESS)");
         g.Remove("token");
@@ -63,7 +63,7 @@ static class RedPack
             {
                 ["descripcion"] = s.Name, ["tarifa"] = price, ["tiempoEntrega"] = DateTime.Today.AddDays(s.Days + zone / 4).ToString("yyyy-MM-dd"),
                 ["detallesCotizacion"] = new JsonArray(new JsonObject { ["costoBase"] = basic, ["descripcion"] = "TARIFA BASE" },
-                    new JsonObject { ["costoBase"] = price - basic, ["descripcion"] = LabelKit.I($"{Math.Ceiling(kg)} KG FACTURABLES, ZONA {zone}") }),
+                    new JsonObject { ["costoBase"] = price - basic, ["descripcion"] = LabelKit.Invariant($"{Math.Ceiling(kg)} KG FACTURABLES, ZONA {zone}") }),
                 ["tipoServicio"] = new JsonObject { ["id"] = s.Id, ["descripcion"] = s.Name },
             };
         }).ToArray());
@@ -72,7 +72,7 @@ static class RedPack
             g["resultadoConsumoWS"] = new JsonArray(Result($"CON COBERTURA: CP {from ?? "(sin origen)"} A CP {to}, ZONA {zone}"));
             return Results.Json(g);
         }
-        var receiver = LabelKit.S(g["consignatario"]?["contacto"]) ?? LabelKit.S(g["consignatario"]?["nombre_Compania"]);
+        var receiver = LabelKit.Text(g["consignatario"]?["contacto"]) ?? LabelKit.Text(g["consignatario"]?["nombre_Compania"]);
         string guia;
         do guia = RandomNumberGenerator.GetInt32(100_000_000, 1_000_000_000).ToString();
         while (!Guias.TryAdd(guia, new Shipment(from, to, kg, paquetes.Count, receiver, DateTime.UtcNow)));
@@ -81,7 +81,7 @@ static class RedPack
         {
             paquetes[i]["consecutivo"] = i + 1;
             paquetes[i]["formatoEtiqueta"] = LabelKit.Pdf("REDPACK - Guia " + guia, "Servicio: " + svcName, $"Origen: CP {from}", $"Destino: {receiver} CP {to}",
-                LabelKit.I($"Peso facturable: {kg:F2} kg"), $"Paquete {i + 1} de {paquetes.Count}", $"Documentada: {DateTime.Now:yyyy-MM-dd HH:mm}");
+                LabelKit.Invariant($"Peso facturable: {kg:F2} kg"), $"Paquete {i + 1} de {paquetes.Count}", $"Documentada: {DateTime.Now:yyyy-MM-dd HH:mm}");
         }
         g["numeroDeGuia"] = guia;
         g["fechaDocumentacion"] = DateTime.Now;

@@ -25,17 +25,17 @@ static class SrEnvios
         {
             var b = await LabelKit.Body(req);
             JsonNode from = b?["address_from"], to = b?["address_to"];
-            string zipFrom = LabelKit.S(from?["zip"]), zipTo = LabelKit.S(to?["zip"]);
+            string zipFrom = LabelKit.Text(from?["zip"]), zipTo = LabelKit.Text(to?["zip"]);
             if (LabelKit.Empty(zipFrom, zipTo) || b["parcels"] is not JsonArray parcels || parcels.Count == 0)
                 return LabelKit.Error(400, "address_from.zip, address_to.zip and parcels are required");
-            var kg = parcels.Sum(p => LabelKit.Kg(LabelKit.D(p?["weight"]), LabelKit.D(p?["length"]), LabelKit.D(p?["width"]), LabelKit.D(p?["height"])));
+            var kg = parcels.Sum(p => LabelKit.Kg(LabelKit.Number(p?["weight"]), LabelKit.Number(p?["length"]), LabelKit.Number(p?["width"]), LabelKit.Number(p?["height"])));
             if (kg <= 0) return LabelKit.Error(400, "parcels must have a weight");
             var now = DateTime.UtcNow;
             var zone = LabelKit.Zone(zipFrom, zipTo);
             JsonObject Attrs(JsonNode n, string keys)
             {
                 var o = new JsonObject { ["created_at"] = now, ["updated_at"] = now };
-                foreach (var k in keys.Split(' ')) o[k] = LabelKit.S(n?[k]);
+                foreach (var k in keys.Split(' ')) o[k] = LabelKit.Text(n?[k]);
                 return o;
             }
             object Ref(string id, string type) => new { data = new { id, type } };
@@ -49,7 +49,7 @@ static class SrEnvios
                 var id = Interlocked.Increment(ref lastRate);
                 var price = Math.Round(LabelKit.Rate(kg, zipFrom, zipTo) * s.Factor, 2);
                 decimal extra = zone >= 7 ? 80m : 0m;
-                rates[id] = new Rate(s.Provider, s.Name, price + extra, zipFrom, zipTo, LabelKit.S(to?["name"]), kg);
+                rates[id] = new Rate(s.Provider, s.Name, price + extra, zipFrom, zipTo, LabelKit.Text(to?["name"]), kg);
                 rateIds.Add(new { id = id.ToString(), type = "rates" });
                 included.Add(new { id = id.ToString(), type = "rates", attributes = new
                 {
@@ -66,25 +66,25 @@ static class SrEnvios
         api.MapPost("/shipments", async (HttpRequest req) =>
         {
             var b = await LabelKit.Body(req);
-            var format = LabelKit.S(b?["label_format"]) ?? "pdf";
+            var format = LabelKit.Text(b?["label_format"]) ?? "pdf";
             if (!format.Equals("pdf", StringComparison.OrdinalIgnoreCase)) return LabelKit.Error(400, "label_format must be pdf");
-            if (!int.TryParse(LabelKit.S(b?["rate_id"]), out var rateId) || !rates.TryRemove(rateId, out var r)) return LabelKit.Error(404, "rate_id not found or already bought");
+            if (!int.TryParse(LabelKit.Text(b?["rate_id"]), out var rateId) || !rates.TryRemove(rateId, out var r)) return LabelKit.Error(404, "rate_id not found or already bought");
             var tracking = "SRE" + RandomNumberGenerator.GetInt32(100000000, 999999999);
             var pdf = LabelKit.Pdf($"Sr. Envíos - {r.Provider} {r.Service}", $"Guía: {tracking}", $"Origen: CP {r.ZipFrom}",
-                $"Destino: {r.ToName} CP {r.ZipTo}", LabelKit.I($"Peso: {r.Kg:F1} kg"), LabelKit.I($"Tarifa: {r.Price:F2} MXN"));
+                $"Destino: {r.ToName} CP {r.ZipTo}", LabelKit.Invariant($"Peso: {r.Kg:F1} kg"), LabelKit.Invariant($"Tarifa: {r.Price:F2} MXN"));
             labels[tracking] = (r.Provider, "CREATED", pdf);
             var now = DateTime.UtcNow;
             return Results.Json(new { data = new { id = Guid.NewGuid().ToString(), type = "labels", label = pdf, attributes = new
             {
                 created_at = now, updated_at = now, status = "success", tracking_number = tracking, tracking_status = "CREATED",
                 label_url = "https://127.0.0.1:8443/srenvios/labels/" + tracking, tracking_url_provider = $"https://127.0.0.1:8443/srenvios/labels/{tracking}",
-                rate_id = rateId, payload = new { object_dto = LabelKit.I($"{r.Provider} {r.Service} {r.Price:F2} MXN") },
+                rate_id = rateId, payload = new { object_dto = LabelKit.Invariant($"{r.Provider} {r.Service} {r.Price:F2} MXN") },
             } } });
         });
         api.MapPost("/tracking", async (HttpRequest req) =>
         {
             if ((await LabelKit.Body(req))?["tracking_numbers"] is not JsonArray asked || asked.Count == 0) return LabelKit.Error(400, "tracking_numbers is required");
-            var data = asked.Select(t => LabelKit.S(t?["tracking_number"])).Where(n => n != null && labels.ContainsKey(n))
+            var data = asked.Select(t => LabelKit.Text(t?["tracking_number"])).Where(n => n != null && labels.ContainsKey(n))
                 .Select(n => new { tracking_number = n, carrier = labels[n].Carrier, status = labels[n].Status }).ToList();
             return data.Count == 0 ? LabelKit.Error(404, "tracking number not found") : Results.Json(new { data });
         });
@@ -97,8 +97,8 @@ static class LabelKit
 {
     public static async Task<JsonNode> Body(HttpRequest r) { try { return await JsonSerializer.DeserializeAsync<JsonNode>(r.Body); } catch (JsonException) { return null; } }
     // A JSON value as text, whether it came as a string or as a number/bool.
-    public static string S(JsonNode n) => n is JsonValue v ? (v.TryGetValue<string>(out var s) ? s : v.ToJsonString()) : null;
-    public static double D(JsonNode n) => double.TryParse(S(n), NumberStyles.Float, CultureInfo.InvariantCulture, out var d) ? d : 0;
+    public static string Text(JsonNode n) => n is JsonValue v ? (v.TryGetValue<string>(out var s) ? s : v.ToJsonString()) : null;
+    public static double Number(JsonNode n) => double.TryParse(Text(n), NumberStyles.Float, CultureInfo.InvariantCulture, out var d) ? d : 0;
     public static bool Empty(params string[] values) => values.Any(string.IsNullOrWhiteSpace);
     public static IResult Error(int code, string message) => Results.Json(new { error = true, message }, statusCode: code);
     public static string Token() => Convert.ToHexString(RandomNumberGenerator.GetBytes(16)).ToLowerInvariant();
@@ -110,7 +110,7 @@ static class LabelKit
     public static decimal Rate(double kg, string from, string to) => 95m + 11.5m * (decimal)Math.Ceiling(kg) + 18m * Zone(from, to);
 
     // Text with its numbers written the invariant way (12.50), whatever the server's culture.
-    public static string I(FormattableString s) => FormattableString.Invariant(s);
+    public static string Invariant(FormattableString s) => FormattableString.Invariant(s);
     // A one-page PDF (Helvetica, one text line per entry) as base64.
     public static string Pdf(params string[] lines)
     {
