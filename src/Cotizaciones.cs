@@ -367,7 +367,7 @@ namespace BelreNo
                 }
         }
 
-        public EstafetaLabelResponse CreatedlabelEstafeta(EstafetaLabelRequest estafeta_xml, string reference, string so)
+        public EtiquetaResponse CreatedlabelEstafeta(EstafetaLabelRequest estafeta_xml, string reference, string so)
         {
             try
             {
@@ -396,7 +396,7 @@ namespace BelreNo
                 
                 CreaCartaPorte(null, null, null, so, reference, tracking_number);
 
-                return null;
+                return label_request.Result.Body.obtenerEtiquetasReturn;
             }
             catch(Exception e)
             {

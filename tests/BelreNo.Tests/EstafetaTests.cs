@@ -11,6 +11,7 @@ namespace BelreNo.Tests
             Queue.Exec("INSERT INTO sale_order_header (sale_order_id, allows_label_printing) VALUES (@p0, 1)", so);
             string output = Queue.Run(carrier, "guia", request, so);
             Assert.Contains("*** TAG CREATED ***", output);
+            Assert.NotEqual(Newtonsoft.Json.Linq.JTokenType.Null, Queue.Reply(output).Type);
             return (string)Queue.Query("SELECT shipping_tracking_number FROM sale_order_header WHERE sale_order_id = @p0", so).Rows[0][0];
         }
 
